@@ -35,11 +35,15 @@ namespace GravitationalPullCalculator
         {
             double f, a1, a2, d, m1, m2;
             string y = "No";
-            // A failed or empty parse leaves the value at 0 and is not reported, so the outputs
-            // below become 0, Infinity or NaN instead of raising an error.
-            double.TryParse(txtDistance.Text, out d);
-            double.TryParse(txtMass1.Text, out m1);
-            double.TryParse(txtMass2.Text, out m2);
+            // An empty or non-numeric field clears the results and asks for numbers instead.
+            if (!double.TryParse(txtDistance.Text, out d)
+                | !double.TryParse(txtMass1.Text, out m1)
+                | !double.TryParse(txtMass2.Text, out m2))
+            {
+                Form1_Load(sender, e);
+                lblForce.Text = "Enter a number for each mass and the distance.";
+                return;
+            }
             // Newton's law with G = 6.67408e-11. For example, m1 = m2 = 1000 kg and d = 1 m give f
             // ≈ 6.67e-5 N. A distance of 0 gives Infinity or NaN.
             f = (6.67408 * Math.Pow(10, -11) * m1 * m2) / Math.Pow(d, 2);

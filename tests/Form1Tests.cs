@@ -61,13 +61,14 @@ namespace GravitationalPullCalculator.Tests
         }
 
         [Fact]
-        public void CalculateTreatsAnEmptyFieldAsZero()
+        public void CalculateAsksForNumbersWhenAFieldIsEmpty()
         {
+            this.Calculate("1000", "1000", "1");
             this.Calculate("", "1000", "1");
-            Assert.Equal("Force (N): " + 0.0.ToString(), this.Find("lblForce").Text);
-            Assert.Equal("Object 1 Acceleration (M/s^2): " + double.NaN.ToString(), this.Find("lblObjectAcc1").Text);
-            Assert.Equal("Object 1 and Earth's force(N): " + 0.0.ToString(), this.Find("lblCO1").Text);
-            Assert.Equal("Is force close to Earth's force?\nNo", this.Find("lblCE").Text);
+            Assert.Equal("Enter a number for each mass and the distance.", this.Find("lblForce").Text);
+            Assert.Equal("", this.Find("lblObjectAcc1").Text);
+            Assert.Equal("", this.Find("lblCO2").Text);
+            Assert.Equal("", this.Find("lblCE").Text);
         }
 
         [Fact]
